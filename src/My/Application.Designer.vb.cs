@@ -1,0 +1,17 @@
+namespace Miretec.Simple.My
+{
+
+    /// <summary>
+    /// Derives from ApplicationBase so the Visual Basic runtime's application services are
+    /// available; the attributes hide the class from editor browsing.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.ApplicationBase
+    {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MyApplication()
+        {
+        }
+    }
+}
