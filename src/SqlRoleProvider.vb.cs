@@ -15,9 +15,8 @@ namespace Miretec.Simple
         /// </summary>
         internal static void ThrowNotSupported()
         {
-            System.Reflection.MethodBase CurrentMethod;
             System.Diagnostics.StackTrace StackTracer = new System.Diagnostics.StackTrace();
-            CurrentMethod = System.Reflection.MethodBase.GetMethodFromHandle(StackTracer.GetFrame(1).GetMethod().MethodHandle);
+            System.Reflection.MethodBase CurrentMethod = System.Reflection.MethodBase.GetMethodFromHandle(StackTracer.GetFrame(1).GetMethod().MethodHandle);
             // Builds "Namespace.Type.Member" so the error names the exact operation called.
             string ErrorString = CurrentMethod.ReflectedType.FullName + "." + CurrentMethod.Name;
             throw new NotSupportedException(ErrorString + " : O procedimento não é suportado por este fornecedor.");
